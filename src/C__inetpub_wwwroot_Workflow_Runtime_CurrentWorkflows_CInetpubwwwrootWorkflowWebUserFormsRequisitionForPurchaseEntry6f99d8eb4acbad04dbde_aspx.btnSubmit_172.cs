@@ -13,6 +13,7 @@ namespace MIBERA
     [WorkflowMarkupSource(@"C:\inetpub\wwwroot\Workflow\Runtime\CurrentWorkflows\CInetpubwwwrootWorkflowWebUserFormsRequisitionForPurchaseEntry6f99d8eb4acbad04dbde.aspx.btnSubmit.xoml", "4825A8561B23B528A54662E10EF5621C")]
     public partial class MyWorkflow : SquentialWF
     {
+        public static DependencyProperty wfDropDownList13137TextProperty = DependencyProperty.Register("wfDropDownList13137Text", typeof(string), typeof(MIBERA.MyWorkflow));
         /// <summary>
         /// Bindable form value backed by a workflow dependency property rather than a field, so
         /// later activities can bind to it and the runtime persists it with the instance. Reads
@@ -31,6 +32,7 @@ namespace MIBERA
                 base.SetValue(MIBERA.MyWorkflow.wfDropDownList13137TextProperty, value);
             }
         }
+        public static DependencyProperty ctrlresetckeckboxProperty = DependencyProperty.Register("ctrlresetckeckbox", typeof(string), typeof(MIBERA.MyWorkflow));
         public string ctrlresetckeckbox
         {
             get
@@ -42,6 +44,7 @@ namespace MIBERA
                 base.SetValue(MIBERA.MyWorkflow.ctrlresetckeckboxProperty, value);
             }
         }
+        public static DependencyProperty chkDeleteProperty = DependencyProperty.Register("chkDelete", typeof(string), typeof(MIBERA.MyWorkflow));
         public string chkDelete
         {
             get
@@ -53,6 +56,7 @@ namespace MIBERA
                 base.SetValue(MIBERA.MyWorkflow.chkDeleteProperty, value);
             }
         }
+        public static DependencyProperty ctrlempUsernameTXTProperty = DependencyProperty.Register("ctrlempUsernameTXT", typeof(string), typeof(MIBERA.MyWorkflow));
         public string ctrlempUsernameTXT
         {
             get
@@ -72,6 +76,11 @@ namespace MIBERA
         public MyWorkflow()
         {
             InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.Name = "MyWorkflow";
         }
     }
 }
